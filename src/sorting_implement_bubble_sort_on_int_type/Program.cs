@@ -35,10 +35,14 @@ namespace sorting_implement_bubble_sort_on_int_type
             while (listTwo.Count != listThree.Count)
             {
                 listThree.Add(0); // puts new dump value into list to be iterated on
-                for (int i = 0; i <= listTwo.Count; i++)
+                for (int i = listTwo.Count - 1; i >= listThree.Count; i--) // one bubble pass, carries the smallest unsorted value down to the dump value's index
                 {
-                    Console.WriteLine("For loop working");
+                    if (listTwo[i] < listTwo[i - 1]) // compares the two adjacent values
+                    {
+                        (listTwo[i], listTwo[i - 1]) = (listTwo[i - 1], listTwo[i]); // swaps them so the smaller comes first
+                    }
                 }
+                listThree[listThree.Count - 1] = listTwo[listThree.Count - 1]; // replaces the dump value with the sorted value
             }
             foreach (int number in listThree)
             {
