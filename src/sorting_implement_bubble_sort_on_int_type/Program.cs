@@ -18,7 +18,7 @@ namespace sorting_implement_bubble_sort_on_int_type
 
             Console.Write("Enter a series of numbers to be sorted: "); // request for user input
             string userInput = Console.ReadLine(); // gets the user input
-            List<string> listOne = new List<string>(); // holds the input string split on white space
+            List<string> listOne; // holds the input string split on white space
             listOne = userInput.Split(' ').ToList(); // splits string on whitespace
 
             List<int> listTwo = new List<int>(); // to convert list of strings/string inputs, into ints, only one int per input
