@@ -24,8 +24,7 @@ namespace sorting_implement_bubble_sort_on_int_type
             List<int> listTwo = new List<int>(); // to convert list of strings/string inputs, into ints, only one int per input
             foreach (string i in listOne) // iterates through list/string of strings
             {
-                int ints = Convert.ToInt32(i); // converts the string i, into an int
-                listTwo.Add(ints); // adds the int to the new list
+                listTwo.Add(Convert.ToInt32(i)); // converts the string i, into an int; adds the int to the new list
 
             }
 
