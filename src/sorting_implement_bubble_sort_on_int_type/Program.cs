@@ -18,32 +18,32 @@ namespace sorting_implement_bubble_sort_on_int_type
 
             Console.Write("Enter a series of numbers to be sorted: "); // request for user input
             string userInput = Console.ReadLine(); // gets the user input
-            List<string> listOne; // holds the input string split on white space
-            listOne = userInput.Split(' ').ToList(); // splits string on whitespace
+            List<string> inputStrings; // holds the input string split on white space
+            inputStrings = userInput.Split(' ').ToList(); // splits string on whitespace
 
-            List<int> listTwo = new List<int>(); // to convert list of strings/string inputs, into ints, only one int per input
-            foreach (string i in listOne) // iterates through list/string of strings
+            List<int> numbers = new List<int>(); // to convert list of strings/string inputs, into ints, only one int per input
+            foreach (string inputString in inputStrings) // iterates through list/string of strings
             {
-                listTwo.Add(Convert.ToInt32(i)); // converts the string i, into an int; adds the int to the new list
+                numbers.Add(Convert.ToInt32(inputString)); // converts the string inputString, into an int; adds the int to the new list
 
             }
 
 
-            List<int> listThree = new List<int>(); // dump list for the results of the bubble sort
-            // adds one value to listThree per input number
-            while (listTwo.Count != listThree.Count)
+            List<int> sortedNumbers = new List<int>(); // dump list for the results of the bubble sort
+            // adds one value to sortedNumbers per input number
+            while (numbers.Count != sortedNumbers.Count)
             {
-                listThree.Add(0); // puts new dump value into list to be iterated on
-                for (int i = listTwo.Count - 1; i >= listThree.Count; i--) // one bubble pass, carries the smallest unsorted value down to the dump value's index
+                sortedNumbers.Add(0); // puts new dump value into list to be iterated on
+                for (int i = numbers.Count - 1; i >= sortedNumbers.Count; i--) // one bubble pass, carries the smallest unsorted value down to the dump value's index
                 {
-                    if (listTwo[i] < listTwo[i - 1]) // compares the two adjacent values
+                    if (numbers[i] < numbers[i - 1]) // compares the two adjacent values
                     {
-                        (listTwo[i], listTwo[i - 1]) = (listTwo[i - 1], listTwo[i]); // swaps them so the smaller comes first
+                        (numbers[i], numbers[i - 1]) = (numbers[i - 1], numbers[i]); // swaps them so the smaller comes first
                     }
                 }
-                listThree[listThree.Count - 1] = listTwo[listThree.Count - 1]; // replaces the dump value with the sorted value
+                sortedNumbers[sortedNumbers.Count - 1] = numbers[sortedNumbers.Count - 1]; // replaces the dump value with the sorted value
             }
-            foreach (int number in listThree)
+            foreach (int number in sortedNumbers)
             {
                 Console.WriteLine(number);
             }
